@@ -1,0 +1,4 @@
+public class Score
+{
+    public static int scoreCountPerGame = 0;
+}
