@@ -8,8 +8,8 @@ public class AdControllerOnGame : MonoBehaviour
     public static int deathCount = 0;
     public static int deathForRewardedVideoCount = 5;
     private int deathForVideoAd = 3;
-    private int minDeathForVideoAd = 1;
-    private int maxDeathForVideoAd = 5;
+    private int minDeathForRewardedVideo = 1;
+    private int maxDeathForRewardedVideo = 5;
 
     private Animator animator;
 
@@ -48,7 +48,7 @@ public class AdControllerOnGame : MonoBehaviour
     public void RandomDeathForRewardedVideoCount()
     {
         // Integer Random.Range excludes its max, so the +1 gives 1 to 5 inclusive.
-        deathForRewardedVideoCount = Random.Range(minDeathForVideoAd,maxDeathForVideoAd + 1);
+        deathForRewardedVideoCount = Random.Range(minDeathForRewardedVideo,maxDeathForRewardedVideo + 1);
     }
 
     public void ShowRewardedVideoFromAdsManager()
